@@ -1,5 +1,4 @@
 using System;
-using System.ServiceModel;
 using Xunit;
 
 namespace Sample02.TcAdsWcf.Tests
