@@ -74,7 +74,9 @@ namespace Sample02.TcAdsWcf.Tests
             client.SubscribeAdsStateChangedEvent(NetId, 901);
             client.SubscribeAdsSymbolVersionChangedEvent(NetId, 901);
             client.WriteControl1(NetId, 901, new StateInfo { AdsState = AdsState.Stop, DeviceState = 2 });
+            client.WriteControl1(NetId, 901, new StateInfo { AdsState = AdsState.Run });
             Assert.Equal("AdsStateChanged 901 Stop 2", Next());
+            Assert.Equal("AdsStateChanged 901 Run 0", Next());
             client.Write1(NetId, 901, "MAIN.added", new byte[1]);
             Assert.Equal("AdsSymbolVersionChanged 901", Next());
             client.Write1(NetId, 901, "MAIN.added", new byte[1]);

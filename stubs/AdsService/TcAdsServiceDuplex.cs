@@ -42,7 +42,7 @@ namespace AdsService
         {
             Device.Written += OnWritten;
             Device.SymbolAdded += device => Send(Subscribed(device, "AdsSymbolVersionChanged"), callback => callback.AdsSymbolVersionChanged(device.NetId, device.Port));
-            Device.StateChanged += device => Send(Subscribed(device, "AdsStateChanged"), callback => callback.AdsStateChanged(device.NetId, device.Port, device.State));
+            Device.StateChanged += device => { var state = device.State; Send(Subscribed(device, "AdsStateChanged"), callback => callback.AdsStateChanged(device.NetId, device.Port, state)); };
         }
 
         public TcAdsServiceDuplex()
